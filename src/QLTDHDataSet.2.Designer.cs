@@ -10,6 +10,116 @@ namespace ZalreRix {
         ///</summary>
         public partial class LORVALIX_SP_LapDanhSachThi_InGiayBaoThiDataTable : global::System.Data.TypedTableBase<LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow> {
             
+            private global::System.Data.DataColumn columnMABLT;
+            
+            private global::System.Data.DataColumn columnMAHV;
+            
+            private global::System.Data.DataColumn columnMANV;
+            
+            private global::System.Data.DataColumn columnNGAYLAPBLT;
+            
+            private global::System.Data.DataColumn columnLEPHI;
+            
+            private global::System.Data.DataColumn columnMACC;
+            
+            private global::System.Data.DataColumn columnMADT;
+            
+            private global::System.Data.DataColumn columnMACC1;
+            
+            private global::System.Data.DataColumn columnTENCC;
+            
+            private global::System.Data.DataColumn columnGHICHU;
+            
+            private global::System.Data.DataColumn columnMAHV1;
+            
+            private global::System.Data.DataColumn columnMASV;
+            
+            private global::System.Data.DataColumn columnTENHV;
+            
+            private global::System.Data.DataColumn columnDIACHIHV;
+            
+            private global::System.Data.DataColumn columnSODTHV;
+            
+            private global::System.Data.DataColumn columnGIOITINHHV;
+            
+            private global::System.Data.DataColumn columnNGAYSINH;
+            
+            private global::System.Data.DataColumn columnGHICHU1;
+            
+            private global::System.Data.DataColumn columnMaSinhVien;
+            
+            private global::System.Data.DataColumn columnMaCTDT;
+            
+            private global::System.Data.DataColumn columnHoTenSV;
+            
+            private global::System.Data.DataColumn columnHoTenKoDau;
+            
+            private global::System.Data.DataColumn columnGioiTinh;
+            
+            private global::System.Data.DataColumn columnCMND;
+            
+            private global::System.Data.DataColumn columnNgaySinh1;
+            
+            private global::System.Data.DataColumn columnNoiSinh;
+            
+            private global::System.Data.DataColumn columnMaQuanHuyen;
+            
+            private global::System.Data.DataColumn columnDCThuongTru;
+            
+            private global::System.Data.DataColumn columnDCLienLac;
+            
+            private global::System.Data.DataColumn columnDienThoai;
+            
+            private global::System.Data.DataColumn columnDoiTuongThuPhi;
+            
+            private global::System.Data.DataColumn columnMaDanToc;
+            
+            private global::System.Data.DataColumn columnMaTonGiao;
+            
+            private global::System.Data.DataColumn columnMaChinhTri;
+            
+            private global::System.Data.DataColumn columnNgayVao;
+            
+            private global::System.Data.DataColumn columnTenCha;
+            
+            private global::System.Data.DataColumn columnNgaySinhCha;
+            
+            private global::System.Data.DataColumn columnNgheNghiepCha;
+            
+            private global::System.Data.DataColumn columnTenMe;
+            
+            private global::System.Data.DataColumn columnNgaySinhMe;
+            
+            private global::System.Data.DataColumn columnNgheNghiepMe;
+            
+            private global::System.Data.DataColumn columnNguoiLienHe;
+            
+            private global::System.Data.DataColumn columnDienThoaiGD;
+            
+            private global::System.Data.DataColumn columnDiaChiGD;
+            
+            private global::System.Data.DataColumn columnNgayNhapHoc;
+            
+            private global::System.Data.DataColumn columnMaLop;
+            
+            private global::System.Data.DataColumn columnKichHoat;
+            
+            private global::System.Data.DataColumn columnHocKy;
+            
+            private global::System.Data.DataColumn columnMADT1;
+            
+            private global::System.Data.DataColumn columnNGAYTHI;
+            
+            private global::System.Data.DataColumn columnTENDT;
+            
+            private LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler n;
+            
+            private LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler o;
+            
+            private LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler p;
+            
+            private LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler q;
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowDeleted {
                 add {
@@ -377,6 +487,55 @@ namespace ZalreRix {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveLORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow(LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow : global::System.Data.DataRow {
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler(object sender, LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEvent : global::System.EventArgs {
+            
+            private LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEvent(LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
