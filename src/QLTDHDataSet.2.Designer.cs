@@ -121,6 +121,15 @@ namespace ZalreRix {
             private LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler q;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LORVALIX_SP_LapDanhSachThi_InGiayBaoThiDataTable() {
+                this.TableName = "LORVALIX_SP_LapDanhSachThi_InGiayBaoThi";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowDeleted {
                 add {
                     this.q += value;

@@ -110,6 +110,15 @@ namespace ZalreRix {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public LORVALIX_SP_LapDanhSachThi_InDonDangKiDataTable() {
+                this.TableName = "LORVALIX_SP_LapDanhSachThi_InDonDangKi";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public LORVALIX_SP_LapDanhSachThi_InDonDangKiRow this[int index] {
                 get {
                     return ((LORVALIX_SP_LapDanhSachThi_InDonDangKiRow)(this.Rows[index]));
