@@ -130,6 +130,26 @@ namespace ZalreRix {
             }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChanging {
+                add {
+                    this.n += value;
+                }
+                remove {
+                    this.n -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChanged {
+                add {
+                    this.o += value;
+                }
+                remove {
+                    this.o -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChangeEventHandler LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowDeleted {
                 add {
                     this.q += value;

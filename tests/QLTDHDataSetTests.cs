@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using Xunit;
 using Bao = ZalreRix.QLTDHDataSet.LORVALIX_SP_LapDanhSachThi_InGiayBaoThiDataTable;
@@ -115,5 +116,41 @@ public class QLTDHDataSetTests
             Assert.Equal(original.Columns[i].ColumnName, copy.Columns[i].ColumnName);
             Assert.Equal(original.Columns[i].DataType, copy.Columns[i].DataType);
         }
+    }
+
+    static (string, object, DataRow, DataRowAction)[] AddThenDelete(object table, DataRow row) => new[]
+    {
+        ("Changing", table, row, DataRowAction.Add),
+        ("Changed", table, row, DataRowAction.Add),
+        ("Deleting", table, row, DataRowAction.Delete),
+        ("Deleted", table, row, DataRowAction.Delete),
+    };
+
+    [Fact]
+    public void RegistrationFormList_ChangeEventsReachHandlersWithTableAndRow()
+    {
+        var t = new Don();
+        var seen = new List<(string, object, DataRow, DataRowAction)>();
+        t.LORVALIX_SP_LapDanhSachThi_InDonDangKiRowChanging += (s, e) => seen.Add(("Changing", s, e.Row, e.Action));
+        t.LORVALIX_SP_LapDanhSachThi_InDonDangKiRowChanged += (s, e) => seen.Add(("Changed", s, e.Row, e.Action));
+        t.LORVALIX_SP_LapDanhSachThi_InDonDangKiRowDeleting += (s, e) => seen.Add(("Deleting", s, e.Row, e.Action));
+        t.LORVALIX_SP_LapDanhSachThi_InDonDangKiRowDeleted += (s, e) => seen.Add(("Deleted", s, e.Row, e.Action));
+        var row = AddDon(t, "CC1", D, 1);
+        row.Delete();
+        Assert.Equal(AddThenDelete(t, row), seen);
+    }
+
+    [Fact]
+    public void ExamNoticeList_ChangeEventsReachHandlersWithTableAndRow()
+    {
+        var t = new Bao();
+        var seen = new List<(string, object, DataRow, DataRowAction)>();
+        t.LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChanging += (s, e) => seen.Add(("Changing", s, e.Row, e.Action));
+        t.LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowChanged += (s, e) => seen.Add(("Changed", s, e.Row, e.Action));
+        t.LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowDeleting += (s, e) => seen.Add(("Deleting", s, e.Row, e.Action));
+        t.LORVALIX_SP_LapDanhSachThi_InGiayBaoThiRowDeleted += (s, e) => seen.Add(("Deleted", s, e.Row, e.Action));
+        var row = AddBao(t, "BLT1", "DT1", D);
+        t.RemoveLORVALIX_SP_LapDanhSachThi_InGiayBaoThiRow(row);
+        Assert.Equal(AddThenDelete(t, row), seen);
     }
 }
